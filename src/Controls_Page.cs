@@ -59,7 +59,15 @@ public class Controls_Page : System.Web.UI.UserControl
         ShowWeb();
     }
 
+    /// <summary>
+    /// Number of pages the pager offers, set by the page that holds it.
+    /// </summary>
+    public int PageCount { get; set; }
+
     public void ShowWeb()
     {
+        Label1.Text = hidTxtPageCours.Text + "/" + PageCount;
+        Repeater1.DataSource = System.Linq.Enumerable.Range(1, PageCount);
+        Repeater1.DataBind();
     }
 }
