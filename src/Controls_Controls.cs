@@ -9,7 +9,7 @@ public class Controls_Controls : System.Web.UI.UserControl
     {
         get
         {
-            return ((System.Web.Profile.DefaultProfile)(((System.Web.HttpContext)(this.Context)).Profile));
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
 
@@ -20,7 +20,7 @@ public class Controls_Controls : System.Web.UI.UserControl
     {
         get
         {
-            return ((ASP.global_asax)(((System.Web.HttpContext)(this.Context)).ApplicationInstance));
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
 

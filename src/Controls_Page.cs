@@ -16,7 +16,7 @@ public class Controls_Page : System.Web.UI.UserControl
     {
         get
         {
-            return ((System.Web.Profile.DefaultProfile)(((System.Web.HttpContext)(this.Context)).Profile));
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
 
@@ -24,7 +24,7 @@ public class Controls_Page : System.Web.UI.UserControl
     {
         get
         {
-            return ((ASP.global_asax)(((System.Web.HttpContext)(this.Context)).ApplicationInstance));
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
 
