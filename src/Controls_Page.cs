@@ -48,7 +48,7 @@ public class Controls_Page : System.Web.UI.UserControl
     {
         // Subscribed on every load because event wiring is not kept across postbacks; without it a
         // page change would not redraw.
-        PageCoursChange += new System.EventHandler(PageCoursChanged);
+        PageCoursChange += PageCoursChanged;
         if (!IsPostBack) {
             ShowWeb();
         }
